@@ -1,0 +1,8 @@
+using Volo.Abp.Modularity;
+
+namespace ZENVELIX.SahabConfigSvc;
+
+public class SahabConfigSvcDomainSharedModule : AbpModule
+{
+
+}
